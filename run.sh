@@ -3,7 +3,7 @@
 set -e
 cd "$(dirname "$0")"
 PORT=${PORT:-8080}
-SITE=$PWD/002_TimeTrakkerWeb/src
+SITE=$PWD/TimeTrakkerWeb
 dotnet build "$SITE"
 [ -f "$SITE/App_Data/TimeTrakker.db" ] || sqlite3 "$SITE/App_Data/TimeTrakker.db" < "$SITE/App_Data/TimeTrakker.sql"
 CONF=$(mktemp)
