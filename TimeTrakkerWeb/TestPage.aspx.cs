@@ -24,18 +24,18 @@ public partial class TestPage : System.Web.UI.Page
 
         DataRow dr = dt.NewRow();
 
-        Dictionary<string, string> field = new Dictionary<string, string>();
+        Dictionary<string, string> errors = new Dictionary<string, string>();
         // Form variables with the "txt" or "chk" prefixes are mapped onto matching columns; a
-        // false result means at least one value failed conversion, with details placed in field.
-        bool Result = wwWebUtils.FormVarsToDataRow(dr, "txt|chk",field);
+        // false result means at least one value failed conversion, with details placed in errors.
+        bool Result = wwWebUtils.FormVarsToDataRow(dr, "txt|chk",errors);
 
         if (!Result)
         {
             string Validationerror = "";
-            foreach (KeyValuePair<string, string> ValidateDict in field)
+            foreach (KeyValuePair<string, string> error in errors)
             {
                 // Both key and value are encoded since they can carry posted input.
-                Validationerror += "<li>" + Server.HtmlEncode(ValidateDict.Key) + ": " + Server.HtmlEncode(ValidateDict.Value) + "</li>\r\n";
+                Validationerror += "<li>" + Server.HtmlEncode(error.Key) + ": " + Server.HtmlEncode(error.Value) + "</li>\r\n";
             }
 
             Response.Write(Validationerror);
