@@ -31,14 +31,14 @@ public partial class TestPage : System.Web.UI.Page
 
         if (!Result)
         {
-            string Validationerror = "";
+            string errorList = "";
             foreach (KeyValuePair<string, string> error in errors)
             {
                 // Both key and value are encoded since they can carry posted input.
-                Validationerror += "<li>" + Server.HtmlEncode(error.Key) + ": " + Server.HtmlEncode(error.Value) + "</li>\r\n";
+                errorList += "<li>" + Server.HtmlEncode(error.Key) + ": " + Server.HtmlEncode(error.Value) + "</li>\r\n";
             }
 
-            Response.Write(Validationerror);
+            Response.Write(errorList);
 
         }
 
